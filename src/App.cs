@@ -1,0 +1,6 @@
+namespace Ticket219702_PopulatingComboColumn {
+    using System.Windows;
+
+    public partial class App : Application {
+    }
+}
